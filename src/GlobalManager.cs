@@ -6,6 +6,7 @@ namespace com.Ralnovio.Utility {
 		
 		public static readonly float3 zeroF3 = new float3(0);
 		public static readonly quaternion zeroRot = quaternion.identity;
+		public static float deltaTime, smoothDeltaTime, fixedDeltaTime;
 		/// <summary>
 		/// Waits are shared across coroutines; yield them rather than creating new WaitForSeconds
 		/// each time.
